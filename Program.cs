@@ -12,4 +12,4 @@ Time.deltaTime = 0.1f;
 foreach (var arg in args)
     if (arg == "click") star.ClickOnStar();
     else if (arg == "particles") star.ShowParticles();
-    else for (var frame = 0; frame < int.Parse(arg) * 10; frame++) Call("LateUpdate");
+    else for (var frames = int.Parse(arg) * 10; frames > 0; frames--) Call("LateUpdate");
